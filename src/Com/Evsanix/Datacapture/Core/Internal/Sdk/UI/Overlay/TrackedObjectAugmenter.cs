@@ -229,7 +229,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 			}
 		}
 
-		protected global::System.Collections.IDictionary? Augmentations {
+		protected unsafe global::System.Collections.IDictionary? Augmentations {
 			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;getAugmentations&quot; and count(parameter)=0]"
 			[Register ("getAugmentations", "()Ljava/util/Map;", "")]
 			get {
@@ -242,7 +242,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 			}
 		}
 
-		protected global::Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter.IHost? Host {
+		protected unsafe global::Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter.IHost? Host {
 			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;getHost&quot; and count(parameter)=0]"
 			[Register ("getHost", "()Lcom/evsanix/datacapture/core/internal/sdk/ui/overlay/TrackedObjectAugmenter$Host;", "")]
 			get {
