@@ -1,6 +1,8 @@
 // Test helper: plays the SDK's Java side with JNIEnv calls, as the SDK would hand objects over.
 using System;
+using System.Linq;
 using Android.Runtime;
+using Com.Evsanix.Datacapture.Core.Internal.Sdk.Common.Geometry;
 using Evsanix.DataCapture.Core.Common.Geometry;
 using Xunit;
 
@@ -43,5 +45,40 @@ namespace ValriDex.Tests
 
 		public static Point Point (float x, float y) =>
 			New<Point> (Geometry + "Point", "(FF)V", new JValue (x), new JValue (y));
+
+		public static Size2 Size2 (float width, float height) =>
+			New<Size2> (Geometry + "Size2", "(FF)V", new JValue (width), new JValue (height));
+
+		// A Quadrilateral from its corners' x, y: top left, top right, bottom right, bottom left.
+		public static Quadrilateral Quad (params float[] xy) =>
+			New<Quadrilateral> (Geometry + "Quadrilateral", "(" + string.Concat (Enumerable.Repeat ("L" + Geometry + "Point;", 4)) + ")V",
+				Enumerable.Range (0, 4).Select (i => new JValue (Point (xy [2 * i], xy [2 * i + 1]))).ToArray ());
+
+		// A value with a MeasureUnit ("DIP", "PIXEL", "FRACTION"), the unit read from its static field.
+		public static FloatWithUnit FloatWithUnit (float value, string unit)
+		{
+			var c = JNIEnv.FindClass (Geometry + "MeasureUnit");
+			var u = JNIEnv.GetStaticObjectField (c, JNIEnv.GetStaticFieldID (c, unit, "L" + Geometry + "MeasureUnit;"));
+			try {
+				return New<FloatWithUnit> (Geometry + "FloatWithUnit", "(FL" + Geometry + "MeasureUnit;)V", new JValue (value), new JValue (u));
+			} finally {
+				JNIEnv.DeleteLocalRef (u);
+				JNIEnv.DeleteLocalRef (c);
+			}
+		}
+
+		const string ImageGeometry = "com/evsanix/datacapture/core/internal/sdk/common/geometry/";
+
+		// A NativeImageBuffer holding the planes given as (channel, subsampling, pixel stride).
+		public static NativeImageBuffer ImageBuffer (params (string channel, int subsampling, int pixelStride)[] planes)
+		{
+			var list = JavaList<Java.Lang.Object>.ToLocalJniHandle (planes.Select (p => New<Java.Lang.Object> (ImageGeometry + "NativeImagePlane",
+				"(Ljava/lang/String;II)V", new JValue (JNIEnv.NewString (p.channel)), new JValue (p.subsampling), new JValue (p.pixelStride))).ToList ());
+			try {
+				return New<NativeImageBuffer> (ImageGeometry + "NativeImageBuffer", "(Ljava/util/List;)V", new JValue (list));
+			} finally {
+				JNIEnv.DeleteLocalRef (list);
+			}
+		}
 	}
 }

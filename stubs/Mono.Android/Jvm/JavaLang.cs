@@ -124,10 +124,14 @@ namespace Jvm
 
 		// A Kotlin data class: a constructor taking every field in order, getters, equals,
 		// hashCode and toString as "Point(x=1.0, y=2.0)". Fields are (name, JNI type) pairs.
-		public static JClass DataClass (string name, params (string name, string type)[] fields)
+		public static JClass DataClass (string name, params (string name, string type)[] fields) =>
+			DataClass (name, "java/lang/Object", fields);
+
+		// The same, for a data class that extends the class named super.
+		public static JClass DataClass (string name, string super, params (string name, string type)[] fields)
 		{
 			var simple = name.Substring (name.LastIndexOf ('/') + 1);
-			var c = JavaVM.Define (name)
+			var c = JavaVM.Define (name, super)
 				.Init ("(" + string.Concat (fields.Select (f => f.type)) + ")V", (o, a) => {
 					for (int i = 0; i < fields.Length; i++)
 						o [fields [i].name] = a [i];

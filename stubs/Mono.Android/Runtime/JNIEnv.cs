@@ -70,6 +70,21 @@ namespace Android.Runtime
 				}
 			});
 
+		// A static field ID: the class and "name.type", kept with the method IDs.
+		public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string sig)
+		{
+			lock (methods) {
+				methods.Add (((JClass) Refs.Get (jclass)!, name + "." + sig));
+				return new IntPtr (methods.Count);
+			}
+		}
+
+		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID)
+		{
+			var (c, field) = Method (jfieldID);
+			return JavaCall.Run (() => Refs.NewLocal ((JObject?) c.GetStaticField (field)));
+		}
+
 		static (JClass c, string member) Method (IntPtr id)
 		{
 			lock (methods)
