@@ -62,7 +62,7 @@ static class SdkValues
 	static NativeImageBuffer YuvBuffer ()
 	{
 		const string Internal = "com/evsanix/datacapture/core/internal/sdk/common/geometry/";
-		var planes = new [] { (channel: "Y", subsampling: 1), ("U", 2), ("V", 2) }.Select (p => Java.Lang.Object.GetObject<Java.Lang.Object> (Program.NewJava (Internal + "NativeImagePlane",
+		var planes = new [] { (channel: "Y", subsampling: 1), (channel: "U", subsampling: 2), (channel: "V", subsampling: 2) }.Select (p => Java.Lang.Object.GetObject<Java.Lang.Object> (Program.NewJava (Internal + "NativeImagePlane",
 			"(Ljava/lang/String;II)V", new JValue (JNIEnv.NewString (p.channel)), new JValue (p.subsampling), new JValue (1)), JniHandleOwnership.TransferLocalRef)!).ToList ();
 		var list = JavaList<Java.Lang.Object>.ToLocalJniHandle (planes);
 		return Java.Lang.Object.GetObject<NativeImageBuffer> (Program.NewJava (Internal + "NativeImageBuffer", "(Ljava/util/List;)V", new JValue (list)), JniHandleOwnership.TransferLocalRef)!;
