@@ -80,7 +80,11 @@ namespace Android.Runtime
 		public bool Remove (T item) => (bool) Call ("remove.(Ljava/lang/Object;)Z", Peers.ToJava (item))!;
 		public bool Contains (T item) => (bool) Call ("contains.(Ljava/lang/Object;)Z", Peers.ToJava (item))!;
 		public void Clear () => Call ("clear.()V");
-		public void CopyTo (T[] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (T[] array, int arrayIndex)
+		{
+			foreach (var item in this)
+				array [arrayIndex++] = item;
+		}
 
 		public IEnumerator<T> GetEnumerator ()
 		{
