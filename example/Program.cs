@@ -13,6 +13,7 @@ static class Program
 		var wrapped = Java.Lang.Object.GetObject<Java.Lang.Object> (point, JniHandleOwnership.TransferLocalRef)!;
 		Console.WriteLine ($"J1 {wrapped.GetType ().FullName}: {wrapped}");
 		SdkValues.Print ();
+		TrackedObjects.Print ();
 	}
 
 	// new C(args) on the Java side; returns a local reference.
