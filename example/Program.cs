@@ -12,6 +12,7 @@ static class Program
 		var point = NewJava ("com/evsanix/datacapture/core/common/geometry/Point", "(FF)V", new JValue (1f), new JValue (2f));
 		var wrapped = Java.Lang.Object.GetObject<Java.Lang.Object> (point, JniHandleOwnership.TransferLocalRef)!;
 		Console.WriteLine ($"J1 {wrapped.GetType ().FullName}: {wrapped}");
+		Engine.Print ();
 	}
 
 	// new C(args) on the Java side; returns a local reference.

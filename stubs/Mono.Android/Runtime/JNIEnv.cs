@@ -116,5 +116,22 @@ namespace Android.Runtime
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (int) Call (jobject, jmethod, parms)!;
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (long) Call (jobject, jmethod, parms)!;
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (float) Call (jobject, jmethod, parms)!;
+
+		// A static field ID: the class and "name.type"; the field must exist on the class.
+		public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string sig) =>
+			JavaCall.Run (() => {
+				var c = (JClass) Refs.Get (jclass)!;
+				c.GetStaticField (name + "." + sig);
+				lock (methods) {
+					methods.Add ((c, name + "." + sig));
+					return new IntPtr (methods.Count);
+				}
+			});
+
+		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID)
+		{
+			var (c, member) = Method (jfieldID);
+			return JavaCall.Run (() => Refs.NewLocal ((JObject?) c.GetStaticField (member)));
+		}
 	}
 }
