@@ -10,7 +10,6 @@ using Evsanix.DataCapture.Core.Common.Geometry;
 static class TrackedObjects
 {
 	const string Overlay = "com/evsanix/datacapture/core/internal/sdk/ui/overlay/";
-	const string Geometry = "com/evsanix/datacapture/core/common/geometry/";
 
 	// Where each code lies in the camera frame: left, top, right, bottom.
 	static readonly Dictionary<string, float[]> frame = new () {
@@ -35,7 +34,7 @@ static class TrackedObjects
 		protected override Quadrilateral GetViewLocation (Java.Lang.Object code, Transformation transformation)
 		{
 			var r = frame [code.ToString ()];
-			return Host!.MapFrameQuadrilateralToView (Quad (Point (r [0], r [1]), Point (r [2], r [1]), Point (r [2], r [3]), Point (r [0], r [3])))!;
+			return Host!.MapFrameQuadrilateralToView (Program.Quad (Program.Point (r [0], r [1]), Program.Point (r [2], r [1]), Program.Point (r [2], r [3]), Program.Point (r [0], r [3])))!;
 		}
 	}
 
@@ -48,7 +47,7 @@ static class TrackedObjects
 	internal static void Print ()
 	{
 		var factory = new Factory ();
-		var transformation = Java.Lang.Object.GetObject<Transformation> (Program.NewJava (Overlay + "Transformation", "(FFF)V", new JValue (2f), new JValue (10f), new JValue (20f)), JniHandleOwnership.TransferLocalRef)!;
+		var transformation = Program.New<Transformation> (Overlay + "Transformation", "(FFF)V", 2f, 10f, 20f);
 		var host = Program.NewJava (Overlay + "AugmentationHost", "(L" + Overlay + "Transformation;L" + Overlay + "TrackedObjectAugmenter$Factory;)V",
 			new JValue (transformation), new JValue (factory));
 		var follower = factory.Made!;
@@ -70,22 +69,7 @@ static class TrackedObjects
 	static Java.Lang.IIterable Codes (params string[] ids) => Java.Lang.Object.GetObject<Java.Lang.IIterable> (JavaList<Java.Lang.Object>.ToLocalJniHandle (
 		ids.Select (id => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.NewString (id), JniHandleOwnership.TransferLocalRef)!).ToList ()), JniHandleOwnership.TransferLocalRef)!;
 
-	static Point Point (float x, float y) => Java.Lang.Object.GetObject<Point> (Program.NewJava (Geometry + "Point", "(FF)V", new JValue (x), new JValue (y)), JniHandleOwnership.TransferLocalRef)!;
+	static int Children (IntPtr host) => JNIEnv.CallIntMethod (host, Program.Method (host, "getChildCount", "()I"));
 
-	static Quadrilateral Quad (params Point[] corners) => Java.Lang.Object.GetObject<Quadrilateral> (Program.NewJava (Geometry + "Quadrilateral",
-		"(" + string.Concat (Enumerable.Repeat ("L" + Geometry + "Point;", 4)) + ")V", corners.Select (c => new JValue (c)).ToArray ()), JniHandleOwnership.TransferLocalRef)!;
-
-	static int Children (IntPtr host) => JNIEnv.CallIntMethod (host, Method (host, "getChildCount", "()I"));
-
-	static float Get (IntPtr view, string getter) => JNIEnv.CallFloatMethod (view, Method (view, getter, "()F"));
-
-	static IntPtr Method (IntPtr self, string name, string signature)
-	{
-		var c = JNIEnv.GetObjectClass (self);
-		try {
-			return JNIEnv.GetMethodID (c, name, signature);
-		} finally {
-			JNIEnv.DeleteLocalRef (c);
-		}
-	}
+	static float Get (IntPtr view, string getter) => JNIEnv.CallFloatMethod (view, Program.Method (view, getter, "()F"));
 }

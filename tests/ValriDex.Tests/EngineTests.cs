@@ -24,19 +24,6 @@ namespace ValriDex.Tests
 		static NativeDataCaptureContext Create (string? key) =>
 			NativeDataCaptureContext.CreateWithDeviceName (key, "pixel-7", null, null, null, null, null, null, null, null, new List<string?> (), null, false, null)!;
 
-		// A static field of a Java class (an enum constant), wrapped as T.
-		static T Static<T> (string className, string field) where T : class, IJavaObject
-		{
-			var c = JNIEnv.FindClass (className);
-			var value = JNIEnv.GetStaticObjectField (c, JNIEnv.GetStaticFieldID (c, field, "L" + className + ";"));
-			JNIEnv.DeleteLocalRef (c);
-			return Java.Lang.Object.GetObject<T> (value, JniHandleOwnership.TransferLocalRef)!;
-		}
-
-		static IntPtr Length (float value, string unit) =>
-			JavaSide.New (JavaSide.Geometry + "FloatWithUnit", "(FL" + JavaSide.Geometry + "MeasureUnit;)V", new JValue (value),
-				new JValue (Static<Java.Lang.Object> (JavaSide.Geometry + "MeasureUnit", unit)));
-
 		static T New<T> (string className) where T : class, IJavaObject => JavaSide.New<T> (className, "()V");
 
 		[Fact]
@@ -48,8 +35,13 @@ namespace ValriDex.Tests
 			var source = New<NativeFrameSource> ("com/evsanix/datacapture/core/internal/module/source/NativeFrameSource");
 			Assert.IsType<NativeWrappedFuture> (context.SetFrameSourceAsyncWrapped (source));
 			context.SetFrameOfReferenceViewSizeAndOrientation (JavaSide.New<SizeWithUnit> (JavaSide.Geometry + "SizeWithUnit",
-				"(" + Fwu + Fwu + ")V", new JValue (Length (400, "PIXEL")), new JValue (Length (800, "PIXEL"))), 2f, 90);
+				"(" + Fwu + Fwu + ")V", new JValue (JavaSide.FloatWithUnit (400, "PIXEL")), new JValue (JavaSide.FloatWithUnit (800, "PIXEL"))), 2f, 90);
 
+			context.AddRotationVectorAsyncAndroid (new NativeImuDataRotationVectorAndroid (1, 0, 0, 0, 1));
+			context.AddInertialMeasurementAsyncAndroid (new NativeInertialMeasurementAndroid (0, 0, 9.8f, 2), NativeInertialMeasurementType.Gravity);
+			context.SetShouldUseImuDataAsync (true);
+
+			Assert.EndsWith ("imuSamples=2, useImuData=true)", context.ToString ());
 			Assert.Equal ("NativeRecognitionContextSettings(properties={\"a\":1})", context.Settings.ToString ());
 			Assert.Same (source, context.FrameSource);
 			var frame = context.FrameOfReference;
@@ -183,9 +175,9 @@ namespace ValriDex.Tests
 		public void ViewfindersKeepWhatTheyAreGiven ()
 		{
 			var laserline = NativeLaserlineViewfinder.CreateForStyle (
-				Static<LaserlineViewfinderStyle> ("com/evsanix/datacapture/core/ui/viewfinder/LaserlineViewfinderStyle", "ANIMATED"))!;
+				JavaSide.Static<LaserlineViewfinderStyle> ("com/evsanix/datacapture/core/ui/viewfinder/LaserlineViewfinderStyle", "ANIMATED"))!;
 			laserline.EnabledColor = CoreNativeTypeFactory.Instance.Convert (-1)!;
-			laserline.Width = Java.Lang.Object.GetObject<FloatWithUnit> (Length (2, "DIP"), JniHandleOwnership.TransferLocalRef)!;
+			laserline.Width = JavaSide.FloatWithUnit (2, "DIP");
 			Assert.Equal ("ANIMATED", laserline.Style.ToString ());
 			Assert.Equal (-1, CoreNativeTypeFactory.Instance.Convert (laserline.EnabledColor));
 			Assert.Equal ("FloatWithUnit(value=2.0, unit=DIP)", laserline.Width.ToString ());
@@ -193,7 +185,7 @@ namespace ValriDex.Tests
 
 			var combined = NativeCombinedViewfinder.Create ()!;
 			var offset = JavaSide.New<PointWithUnit> (JavaSide.Geometry + "PointWithUnit", "(" + Fwu + Fwu + ")V",
-				new JValue (Length (0, "DIP")), new JValue (Length (10, "DIP")));
+				new JValue (JavaSide.FloatWithUnit (0, "DIP")), new JValue (JavaSide.FloatWithUnit (10, "DIP")));
 			var other = NativeLaserlineViewfinder.Create ()!.AsViewfinder ();
 			combined.AddViewfinder (laserline.AsViewfinder (), offset);
 			combined.AddViewfinder (other, offset);

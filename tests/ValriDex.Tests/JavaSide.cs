@@ -54,18 +54,21 @@ namespace ValriDex.Tests
 			New<Quadrilateral> (Geometry + "Quadrilateral", "(" + string.Concat (Enumerable.Repeat ("L" + Geometry + "Point;", 4)) + ")V",
 				Enumerable.Range (0, 4).Select (i => new JValue (Point (xy [2 * i], xy [2 * i + 1]))).ToArray ());
 
-		// A value with a MeasureUnit ("DIP", "PIXEL", "FRACTION"), the unit read from its static field.
-		public static FloatWithUnit FloatWithUnit (float value, string unit)
+		// A static field of a Java class (an enum constant), wrapped as T.
+		public static T Static<T> (string className, string field) where T : class, IJavaObject
 		{
-			var c = JNIEnv.FindClass (Geometry + "MeasureUnit");
-			var u = JNIEnv.GetStaticObjectField (c, JNIEnv.GetStaticFieldID (c, unit, "L" + Geometry + "MeasureUnit;"));
+			var c = JNIEnv.FindClass (className);
 			try {
-				return New<FloatWithUnit> (Geometry + "FloatWithUnit", "(FL" + Geometry + "MeasureUnit;)V", new JValue (value), new JValue (u));
+				return Java.Lang.Object.GetObject<T> (JNIEnv.GetStaticObjectField (c, JNIEnv.GetStaticFieldID (c, field, "L" + className + ";")), JniHandleOwnership.TransferLocalRef)!;
 			} finally {
-				JNIEnv.DeleteLocalRef (u);
 				JNIEnv.DeleteLocalRef (c);
 			}
 		}
+
+		// A value with a MeasureUnit ("DIP", "PIXEL", "FRACTION").
+		public static FloatWithUnit FloatWithUnit (float value, string unit) =>
+			New<FloatWithUnit> (Geometry + "FloatWithUnit", "(FL" + Geometry + "MeasureUnit;)V", new JValue (value),
+				new JValue (Static<Java.Lang.Object> (Geometry + "MeasureUnit", unit)));
 
 		const string ImageGeometry = "com/evsanix/datacapture/core/internal/sdk/common/geometry/";
 
