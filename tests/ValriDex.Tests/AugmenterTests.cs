@@ -35,6 +35,8 @@ namespace ValriDex.Tests
 		{
 			public readonly List<string> Calls = new ();
 			public Augmenter (IHost? host) : base (host) { }
+			public IHost? TheHost => Host;
+			public IEnumerable<string> Keys => Augmentations!.Keys.Cast<string> ().OrderBy (id => id);
 			public override string? GetTrackingId (Java.Lang.Object? o) => o?.ToString ();
 			protected override void OnAugmentationAdded (Augmentation? a) => Calls.Add ("added " + a!.TrackedObject);
 			protected override void OnAugmentationUpdated (Augmentation? a) => Calls.Add ("updated " + a!.TrackedObject);
@@ -60,7 +62,9 @@ namespace ValriDex.Tests
 			augmenter.SetAugmentations (null, Items ("a"), Items ("b"));
 			Assert.Equal (new [] { "added a", "added b", "updated a", "removed b" }, augmenter.Calls);
 			Assert.Equal (new [] { "a" }, Active (augmenter));
+			Assert.Equal (new [] { "a" }, augmenter.Keys);
 			Assert.Single (host.Views);
+			Assert.Same (host, augmenter.TheHost);
 		}
 
 		[Fact]
