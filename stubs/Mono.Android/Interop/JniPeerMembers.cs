@@ -65,11 +65,9 @@ namespace Java.Interop
 
 		public unsafe void InvokeAbstractVoidMethod (string m, IJavaPeerable self, JniArgumentValue* p) => Abstract (m, self, p);
 		public unsafe JniObjectReference InvokeAbstractObjectMethod (string m, IJavaPeerable self, JniArgumentValue* p) => JavaCall.Ref (Abstract (m, self, p));
-		public unsafe bool InvokeAbstractBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* p) => (bool) Abstract (m, self, p)!;
 		public unsafe int InvokeAbstractInt32Method (string m, IJavaPeerable self, JniArgumentValue* p) => (int) Abstract (m, self, p)!;
 		public unsafe long InvokeAbstractInt64Method (string m, IJavaPeerable self, JniArgumentValue* p) => (long) Abstract (m, self, p)!;
 		public unsafe float InvokeAbstractSingleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => (float) Abstract (m, self, p)!;
-		public unsafe double InvokeAbstractDoubleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => (double) Abstract (m, self, p)!;
 
 		public unsafe void InvokeVirtualVoidMethod (string m, IJavaPeerable self, JniArgumentValue* p) => Virtual (m, self, p);
 

@@ -44,12 +44,6 @@ namespace Jvm
 			lock (table)
 				table.Remove (handle);
 		}
-
-		public static bool IsLive (IntPtr handle)
-		{
-			lock (table)
-				return table.ContainsKey (handle);
-		}
 	}
 
 	static class Sig
