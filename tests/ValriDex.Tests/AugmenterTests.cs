@@ -122,6 +122,25 @@ namespace ValriDex.Tests
 			Assert.Equal (1, JNIEnv.CallIntMethod (host.Handle, JavaSide.Method (host, "getChildCount", "()I")));
 		}
 
+		class Action : Java.Lang.Object, IFunction0
+		{
+			public int Runs;
+			public Java.Lang.Object? Invoke () { Runs++; return null; }
+		}
+
+		[Fact]
+		public void JavaHostRunsPostedActions ()
+		{
+			var factory = new Factory ();
+			JavaSide.New<Java.Lang.Object> (Overlay + "AugmentationHost", "(L" + Overlay + "Transformation;L" + Overlay + "TrackedObjectAugmenter$Factory;)V",
+				new JValue (Transformation (1, 0, 0)), new JValue (factory));
+			var action = new Action ();
+			factory.Host!.Post (action);
+			Assert.Equal (1, action.Runs);
+			factory.Host.PostDelayed (250, action);
+			Assert.Equal (2, action.Runs);
+		}
+
 		class Placed : AnimatedTrackedObjectAugmenter
 		{
 			public Placed (IHost host) : base (host) { }
