@@ -109,12 +109,16 @@ namespace ValriDex.Tests
 		static Transformation Transformation (float scale, float dx, float dy) =>
 			JavaSide.New<Transformation> (Overlay + "Transformation", "(FFF)V", new JValue (scale), new JValue (dx), new JValue (dy));
 
+		// The SDK's Java overlay host, which asks the factory for its augmenter.
+		static Java.Lang.Object JavaHost (Factory factory, Transformation transformation) =>
+			JavaSide.New<Java.Lang.Object> (Overlay + "AugmentationHost", "(L" + Overlay + "Transformation;L" + Overlay + "TrackedObjectAugmenter$Factory;)V",
+				new JValue (transformation), new JValue (factory))!;
+
 		[Fact]
 		public void FactoryCalledFromJavaGetsAnInvokerOfTheJavaHost ()
 		{
 			var factory = new Factory ();
-			var host = JavaSide.New<Java.Lang.Object> (Overlay + "AugmentationHost", "(L" + Overlay + "Transformation;L" + Overlay + "TrackedObjectAugmenter$Factory;)V",
-				new JValue (Transformation (2, 10, 20)), new JValue (factory));
+			var host = JavaHost (factory, Transformation (2, 10, 20));
 			var invoker = factory.Host!;
 			Assert.Equal ("IHostInvoker", invoker.GetType ().Name);
 			Assert.Equal ("Point(x=12.0, y=24.0)", invoker.MapFramePointToView (JavaSide.Point (1, 2))!.ToString ());
@@ -132,8 +136,7 @@ namespace ValriDex.Tests
 		public void JavaHostRunsPostedActions ()
 		{
 			var factory = new Factory ();
-			JavaSide.New<Java.Lang.Object> (Overlay + "AugmentationHost", "(L" + Overlay + "Transformation;L" + Overlay + "TrackedObjectAugmenter$Factory;)V",
-				new JValue (Transformation (1, 0, 0)), new JValue (factory));
+			JavaHost (factory, Transformation (1, 0, 0));
 			var action = new Action ();
 			factory.Host!.Post (action);
 			Assert.Equal (1, action.Runs);
