@@ -6,12 +6,12 @@ using Java.Interop;
 
 namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 {
-	// Metadata.xml XPath class reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]"
+	// Metadata.xml XPath class reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]"
 	[global::Android.Runtime.Register ("com/evsanix/datacapture/core/internal/sdk/ui/overlay/TrackedObjectAugmenter", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
 	public abstract class TrackedObjectAugmenter : global::Java.Lang.Object {
 
-		// Metadata.xml XPath field reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/field[@name=&quot;Companion&quot;]"
+		// Metadata.xml XPath field reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/field[@name=&quot;Companion&quot;]"
 		[global::Android.Runtime.Register ("com/evsanix/datacapture/core/internal/sdk/ui/overlay/TrackedObjectAugmenter$Companion", DoNotGenerateAcw=true)]
 		public sealed class Companion : global::Java.Lang.Object {
 			internal static IntPtr class_ref {
@@ -44,7 +44,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 
 			static readonly JniPeerMembers _members =  new XAPeerMembers ("com/evsanix/datacapture/core/internal/sdk/ui/overlay/TrackedObjectAugmenter$Companion", typeof (Companion));
 
-			// Metadata.xml XPath constructor reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/field[@name=&quot;Companion&quot;]/constructor[@name=&quot;TrackedObjectAugmenter.Companion&quot; and count(parameter)=1 and parameter[1][@type=&quot;kotlin.jvm.internal.DefaultConstructorMarker&quot;]]"
+			// Metadata.xml XPath constructor reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/field[@name=&quot;Companion&quot;]/constructor[@name=&quot;TrackedObjectAugmenter.Companion&quot; and count(parameter)=1 and parameter[1][@type=&quot;kotlin.jvm.internal.DefaultConstructorMarker&quot;]]"
 			[Register (".ctor", "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
 			public unsafe Companion (global::Kotlin.Jvm.Internal.DefaultConstructorMarker _constructor_marker)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -73,7 +73,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 			}
 
 			public unsafe global::Evsanix.DataCapture.Core.Common.Geometry.Anchor DEFAULT_ANCHOR {
-				// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/field[@name=&quot;Companion&quot;]/method[@name=&quot;getDEFAULT_ANCHOR&quot; and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/field[@name=&quot;Companion&quot;]/method[@name=&quot;getDEFAULT_ANCHOR&quot; and count(parameter)=0]"
 				[Register ("getDEFAULT_ANCHOR", "()Lcom/evsanix/datacapture/core/common/geometry/Anchor;", "")]
 				get {
 					// Each read goes through JNI and wraps the returned local reference; callers
@@ -88,7 +88,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 			}
 
 			public unsafe global::Evsanix.DataCapture.Core.Common.Geometry.PointWithUnit DEFAULT_OFFSET {
-				// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/field[@name=&quot;Companion&quot;]/method[@name=&quot;getDEFAULT_OFFSET&quot; and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/field[@name=&quot;Companion&quot;]/method[@name=&quot;getDEFAULT_OFFSET&quot; and count(parameter)=0]"
 				[Register ("getDEFAULT_OFFSET", "()Lcom/evsanix/datacapture/core/common/geometry/PointWithUnit;", "")]
 				get {
 					const string __id = "getDEFAULT_OFFSET.()Lcom/evsanix/datacapture/core/common/geometry/PointWithUnit;";
@@ -175,7 +175,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;correctViewPositions&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.internal.sdk.ui.overlay.Transformation&quot;]]"
+		// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;correctViewPositions&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.internal.sdk.ui.overlay.Transformation&quot;]]"
 		[Register ("correctViewPositions", "(Lcom/evsanix/datacapture/core/internal/sdk/ui/overlay/Transformation;)V", "GetCorrectViewPositions_Lcom_evsanix_datacapture_core_internal_sdk_ui_overlay_Transformation_Handler")]
 		public virtual unsafe void CorrectViewPositions (global::Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.Transformation? transformation)
 		{
@@ -215,7 +215,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 		public abstract string? GetTrackingId (global::Java.Lang.Object? p0);
 
 		public unsafe global::System.Collections.Generic.ICollection<string>? ActiveIdentifiers {
-			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;getActiveIdentifiers&quot; and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;getActiveIdentifiers&quot; and count(parameter)=0]"
 			[Register ("getActiveIdentifiers", "()Ljava/util/Set;", "")]
 			get {
 				const string __id = "getActiveIdentifiers.()Ljava/util/Set;";
@@ -230,7 +230,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 		}
 
 		protected unsafe global::System.Collections.IDictionary? Augmentations {
-			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;getAugmentations&quot; and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;getAugmentations&quot; and count(parameter)=0]"
 			[Register ("getAugmentations", "()Ljava/util/Map;", "")]
 			get {
 				const string __id = "getAugmentations.()Ljava/util/Map;";
@@ -243,7 +243,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 		}
 
 		protected unsafe global::Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter.IHost? Host {
-			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;getHost&quot; and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;getHost&quot; and count(parameter)=0]"
 			[Register ("getHost", "()Lcom/evsanix/datacapture/core/internal/sdk/ui/overlay/TrackedObjectAugmenter$Host;", "")]
 			get {
 				const string __id = "getHost.()Lcom/evsanix/datacapture/core/internal/sdk/ui/overlay/TrackedObjectAugmenter$Host;";
@@ -286,7 +286,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;onAugmentationAdded&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.internal.sdk.ui.overlay.Augmentation&quot;]]"
+		// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;onAugmentationAdded&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.internal.sdk.ui.overlay.Augmentation&quot;]]"
 		[Register ("onAugmentationAdded", "(Lcom/evsanix/datacapture/core/internal/sdk/ui/overlay/Augmentation;)V", "GetOnAugmentationAdded_Lcom_evsanix_datacapture_core_internal_sdk_ui_overlay_Augmentation_Handler")]
 		protected virtual unsafe void OnAugmentationAdded (global::Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.Augmentation? augmentation)
 		{
@@ -318,7 +318,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;onAugmentationRemoved&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.internal.sdk.ui.overlay.Augmentation&quot;]]"
+		// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;onAugmentationRemoved&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.internal.sdk.ui.overlay.Augmentation&quot;]]"
 		[Register ("onAugmentationRemoved", "(Lcom/evsanix/datacapture/core/internal/sdk/ui/overlay/Augmentation;)V", "GetOnAugmentationRemoved_Lcom_evsanix_datacapture_core_internal_sdk_ui_overlay_Augmentation_Handler")]
 		protected virtual unsafe void OnAugmentationRemoved (global::Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.Augmentation? augmentation)
 		{
@@ -349,7 +349,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;onAugmentationUpdated&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.internal.sdk.ui.overlay.Augmentation&quot;]]"
+		// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;onAugmentationUpdated&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.internal.sdk.ui.overlay.Augmentation&quot;]]"
 		[Register ("onAugmentationUpdated", "(Lcom/evsanix/datacapture/core/internal/sdk/ui/overlay/Augmentation;)V", "GetOnAugmentationUpdated_Lcom_evsanix_datacapture_core_internal_sdk_ui_overlay_Augmentation_Handler")]
 		protected virtual unsafe void OnAugmentationUpdated (global::Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.Augmentation? augmentation)
 		{
@@ -379,7 +379,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;onHostAttachedToWindow&quot; and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;onHostAttachedToWindow&quot; and count(parameter)=0]"
 		[Register ("onHostAttachedToWindow", "()V", "GetOnHostAttachedToWindowHandler")]
 		public virtual unsafe void OnHostAttachedToWindow ()
 		{
@@ -408,7 +408,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;onHostDetachedFromWindow&quot; and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;onHostDetachedFromWindow&quot; and count(parameter)=0]"
 		[Register ("onHostDetachedFromWindow", "()V", "GetOnHostDetachedFromWindowHandler")]
 		public virtual unsafe void OnHostDetachedFromWindow ()
 		{
@@ -419,7 +419,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;setAnchorForTrackedObject&quot; and count(parameter)=2 and parameter[1][@type=&quot;java.lang.Object&quot;] and parameter[2][@type=&quot;com.evsanix.datacapture.core.common.geometry.Anchor&quot;]]"
+		// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;setAnchorForTrackedObject&quot; and count(parameter)=2 and parameter[1][@type=&quot;java.lang.Object&quot;] and parameter[2][@type=&quot;com.evsanix.datacapture.core.common.geometry.Anchor&quot;]]"
 		[Register ("setAnchorForTrackedObject", "(Ljava/lang/Object;Lcom/evsanix/datacapture/core/common/geometry/Anchor;)V", "")]
 		public unsafe void SetAnchorForTrackedObject (global::Java.Lang.Object? trackedObject, global::Evsanix.DataCapture.Core.Common.Geometry.Anchor? anchor)
 		{
@@ -441,7 +441,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;setAugmentations&quot; and count(parameter)=3 and parameter[1][@type=&quot;java.lang.Iterable&lt;T&gt;&quot;] and parameter[2][@type=&quot;java.lang.Iterable&lt;T&gt;&quot;] and parameter[3][@type=&quot;java.lang.Iterable&lt;T&gt;&quot;]]"
+		// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;setAugmentations&quot; and count(parameter)=3 and parameter[1][@type=&quot;java.lang.Iterable&lt;T&gt;&quot;] and parameter[2][@type=&quot;java.lang.Iterable&lt;T&gt;&quot;] and parameter[3][@type=&quot;java.lang.Iterable&lt;T&gt;&quot;]]"
 		[Register ("setAugmentations", "(Ljava/lang/Iterable;Ljava/lang/Iterable;Ljava/lang/Iterable;)V", "")]
 		public unsafe void SetAugmentations (global::Java.Lang.IIterable? addedTrackedObjects, global::Java.Lang.IIterable? updatedTrackedObjects, global::Java.Lang.IIterable? removedTrackedObjects)
 		{
@@ -463,7 +463,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;setOffsetForTrackedObject&quot; and count(parameter)=2 and parameter[1][@type=&quot;java.lang.Object&quot;] and parameter[2][@type=&quot;com.evsanix.datacapture.core.common.geometry.PointWithUnit&quot;]]"
+		// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;setOffsetForTrackedObject&quot; and count(parameter)=2 and parameter[1][@type=&quot;java.lang.Object&quot;] and parameter[2][@type=&quot;com.evsanix.datacapture.core.common.geometry.PointWithUnit&quot;]]"
 		[Register ("setOffsetForTrackedObject", "(Ljava/lang/Object;Lcom/evsanix/datacapture/core/common/geometry/PointWithUnit;)V", "")]
 		public unsafe void SetOffsetForTrackedObject (global::Java.Lang.Object? trackedObject, global::Evsanix.DataCapture.Core.Common.Geometry.PointWithUnit? offset)
 		{
@@ -503,7 +503,7 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;setViewForTrackedObject&quot; and count(parameter)=2 and parameter[1][@type=&quot;java.lang.Object&quot;] and parameter[2][@type=&quot;android.view.View&quot;]]"
+		// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/method[@name=&quot;setViewForTrackedObject&quot; and count(parameter)=2 and parameter[1][@type=&quot;java.lang.Object&quot;] and parameter[2][@type=&quot;android.view.View&quot;]]"
 		[Register ("setViewForTrackedObject", "(Ljava/lang/Object;Landroid/view/View;)V", "GetSetViewForTrackedObject_Ljava_lang_Object_Landroid_view_View_Handler")]
 		public virtual unsafe void SetViewForTrackedObject (global::Java.Lang.Object? trackedObject, global::Android.Views.View? view)
 		{
@@ -522,12 +522,12 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 			}
 		}
 
-		// Metadata.xml XPath interface reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Factory&quot;]"
+		// Metadata.xml XPath interface reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Factory&quot;]"
 		[Register ("com/evsanix/datacapture/core/internal/sdk/ui/overlay/TrackedObjectAugmenter$Factory", "", "Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter/IFactoryInvoker")]
 		[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
 		public interface IFactory : IJavaObject, IDisposable, IJavaPeerable {
 
-			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Factory&quot;]/method[@name=&quot;forHost&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.internal.sdk.ui.overlay.TrackedObjectAugmenter.Host&lt;T&gt;&quot;]]"
+			// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Factory&quot;]/method[@name=&quot;forHost&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.internal.sdk.ui.overlay.TrackedObjectAugmenter.Host&lt;T&gt;&quot;]]"
 			[Register ("forHost", "(Lcom/evsanix/datacapture/core/internal/sdk/ui/overlay/TrackedObjectAugmenter$Host;)Lcom/evsanix/datacapture/core/internal/sdk/ui/overlay/TrackedObjectAugmenter;", "GetForHost_Lcom_evsanix_datacapture_core_internal_sdk_ui_overlay_TrackedObjectAugmenter_Host_Handler:Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter/IFactoryInvoker, ValriDex")]
 			global::Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter? ForHost (global::Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter.IHost? host);
 
@@ -659,44 +659,44 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay
 
 		}
 
-		// Metadata.xml XPath interface reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]"
+		// Metadata.xml XPath interface reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]"
 		[Register ("com/evsanix/datacapture/core/internal/sdk/ui/overlay/TrackedObjectAugmenter$Host", "", "Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter/IHostInvoker")]
 		[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
 		public interface IHost : IJavaObject, IDisposable, IJavaPeerable {
 
-			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;addAugmentedView&quot; and count(parameter)=1 and parameter[1][@type=&quot;android.view.View&quot;]]"
+			// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;addAugmentedView&quot; and count(parameter)=1 and parameter[1][@type=&quot;android.view.View&quot;]]"
 			[Register ("addAugmentedView", "(Landroid/view/View;)V", "GetAddAugmentedView_Landroid_view_View_Handler:Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter/IHostInvoker, ValriDex")]
 			void AddAugmentedView (global::Android.Views.View view);
 
-			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;anchorForTrackedObject&quot; and count(parameter)=1 and parameter[1][@type=&quot;T&quot;]]"
+			// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;anchorForTrackedObject&quot; and count(parameter)=1 and parameter[1][@type=&quot;T&quot;]]"
 			[Register ("anchorForTrackedObject", "(Ljava/lang/Object;)Lcom/evsanix/datacapture/core/common/geometry/Anchor;", "GetAnchorForTrackedObject_Ljava_lang_Object_Handler:Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter/IHostInvoker, ValriDex")]
 			global::Evsanix.DataCapture.Core.Common.Geometry.Anchor? AnchorForTrackedObject (global::Java.Lang.Object? trackedObject);
 
-			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;mapFramePointToView&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.common.geometry.Point&quot;]]"
+			// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;mapFramePointToView&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.common.geometry.Point&quot;]]"
 			[Register ("mapFramePointToView", "(Lcom/evsanix/datacapture/core/common/geometry/Point;)Lcom/evsanix/datacapture/core/common/geometry/Point;", "GetMapFramePointToView_Lcom_evsanix_datacapture_core_common_geometry_Point_Handler:Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter/IHostInvoker, ValriDex")]
 			global::Evsanix.DataCapture.Core.Common.Geometry.Point? MapFramePointToView (global::Evsanix.DataCapture.Core.Common.Geometry.Point? point);
 
-			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;mapFrameQuadrilateralToView&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.common.geometry.Quadrilateral&quot;]]"
+			// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;mapFrameQuadrilateralToView&quot; and count(parameter)=1 and parameter[1][@type=&quot;com.evsanix.datacapture.core.common.geometry.Quadrilateral&quot;]]"
 			[Register ("mapFrameQuadrilateralToView", "(Lcom/evsanix/datacapture/core/common/geometry/Quadrilateral;)Lcom/evsanix/datacapture/core/common/geometry/Quadrilateral;", "GetMapFrameQuadrilateralToView_Lcom_evsanix_datacapture_core_common_geometry_Quadrilateral_Handler:Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter/IHostInvoker, ValriDex")]
 			global::Evsanix.DataCapture.Core.Common.Geometry.Quadrilateral? MapFrameQuadrilateralToView (global::Evsanix.DataCapture.Core.Common.Geometry.Quadrilateral? quadrilateral);
 
-			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;offsetForTrackedObject&quot; and count(parameter)=2 and parameter[1][@type=&quot;T&quot;] and parameter[2][@type=&quot;android.view.View&quot;]]"
+			// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;offsetForTrackedObject&quot; and count(parameter)=2 and parameter[1][@type=&quot;T&quot;] and parameter[2][@type=&quot;android.view.View&quot;]]"
 			[Register ("offsetForTrackedObject", "(Ljava/lang/Object;Landroid/view/View;)Lcom/evsanix/datacapture/core/common/geometry/PointWithUnit;", "GetOffsetForTrackedObject_Ljava_lang_Object_Landroid_view_View_Handler:Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter/IHostInvoker, ValriDex")]
 			global::Evsanix.DataCapture.Core.Common.Geometry.PointWithUnit? OffsetForTrackedObject (global::Java.Lang.Object? trackedObject, global::Android.Views.View? view);
 
-			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;post&quot; and count(parameter)=1 and parameter[1][@type=&quot;kotlin.jvm.functions.Function0&lt;kotlin.Unit&gt;&quot;]]"
+			// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;post&quot; and count(parameter)=1 and parameter[1][@type=&quot;kotlin.jvm.functions.Function0&lt;kotlin.Unit&gt;&quot;]]"
 			[Register ("post", "(Lkotlin/jvm/functions/Function0;)V", "GetPost_Lkotlin_jvm_functions_Function0_Handler:Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter/IHostInvoker, ValriDex")]
 			void Post (global::Kotlin.Jvm.Functions.IFunction0 action);
 
-			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;postDelayed&quot; and count(parameter)=2 and parameter[1][@type=&quot;long&quot;] and parameter[2][@type=&quot;kotlin.jvm.functions.Function0&lt;kotlin.Unit&gt;&quot;]]"
+			// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;postDelayed&quot; and count(parameter)=2 and parameter[1][@type=&quot;long&quot;] and parameter[2][@type=&quot;kotlin.jvm.functions.Function0&lt;kotlin.Unit&gt;&quot;]]"
 			[Register ("postDelayed", "(JLkotlin/jvm/functions/Function0;)V", "GetPostDelayed_JLkotlin_jvm_functions_Function0_Handler:Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter/IHostInvoker, ValriDex")]
 			void PostDelayed (long delayMillis, global::Kotlin.Jvm.Functions.IFunction0 action);
 
-			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;removeAugmentedView&quot; and count(parameter)=1 and parameter[1][@type=&quot;android.view.View&quot;]]"
+			// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;removeAugmentedView&quot; and count(parameter)=1 and parameter[1][@type=&quot;android.view.View&quot;]]"
 			[Register ("removeAugmentedView", "(Landroid/view/View;)V", "GetRemoveAugmentedView_Landroid_view_View_Handler:Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter/IHostInvoker, ValriDex")]
 			void RemoveAugmentedView (global::Android.Views.View view);
 
-			// Metadata.xml XPath method reference: path="/crosswalk/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;viewForTrackedObject&quot; and count(parameter)=1 and parameter[1][@type=&quot;T&quot;]]"
+			// Metadata.xml XPath method reference: path="/api/package/class[@name=&quot;TrackedObjectAugmenter&quot;]/interface[@name=&quot;TrackedObjectAugmenter.Host&quot;]/method[@name=&quot;viewForTrackedObject&quot; and count(parameter)=1 and parameter[1][@type=&quot;T&quot;]]"
 			[Register ("viewForTrackedObject", "(Ljava/lang/Object;)Landroid/view/View;", "GetViewForTrackedObject_Ljava_lang_Object_Handler:Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay.TrackedObjectAugmenter/IHostInvoker, ValriDex")]
 			global::Android.Views.View? ViewForTrackedObject (global::Java.Lang.Object? trackedObject);
 
