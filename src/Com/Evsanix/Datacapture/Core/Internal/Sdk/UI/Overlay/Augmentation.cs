@@ -43,11 +43,11 @@ public sealed class Augmentation : global::Java.Lang.Object
 
         // The tracked object is a plain Java.Lang.Object, so a fresh local reference is taken and
         // must be deleted in the finally block.
-        var __dataArg_trackedObject = global::Android.Runtime.JNIEnv.ToLocalJniHandle(trackedObject);
+        var native_trackedObject = global::Android.Runtime.JNIEnv.ToLocalJniHandle(trackedObject);
         try
         {
             var __args = stackalloc JniArgumentValue[4];
-            __args[0] = new JniArgumentValue(__dataArg_trackedObject);
+            __args[0] = new JniArgumentValue(native_trackedObject);
             // A null container view, offset or anchor becomes a Java null; whether Java accepts it
             // is decided on the Java side.
             __args[1] = new JniArgumentValue(((global::Java.Lang.Object)containerView)?.Handle ?? IntPtr.Zero);
@@ -62,7 +62,7 @@ public sealed class Augmentation : global::Java.Lang.Object
         finally
         {
             // Deleted only after the Java constructor has finished using the local reference.
-            global::Android.Runtime.JNIEnv.DeleteLocalRef(__dataArg_trackedObject);
+            global::Android.Runtime.JNIEnv.DeleteLocalRef(native_trackedObject);
             // The KeepAlive calls stop the managed wrappers being collected while Java still reads
             // their handles.
             global::System.GC.KeepAlive(trackedObject);
