@@ -47,12 +47,6 @@ namespace Android.Views
 	}
 }
 
-namespace Android.Util
-{
-	// The binding's overlay files import this namespace; nothing in it is called.
-	internal static class NamespaceMarker { }
-}
-
 namespace Kotlin.Jvm.Functions
 {
 	[Register ("kotlin/jvm/functions/Function0", "", "Kotlin.Jvm.Functions.IFunction0Invoker")]

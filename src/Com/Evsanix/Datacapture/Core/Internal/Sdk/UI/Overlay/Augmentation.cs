@@ -1,5 +1,4 @@
 using Android.Runtime;
-using Android.Util;
 using Android.Views;
 using Java.Interop;
 using Evsanix.DataCapture.Core.Common.Geometry;
