@@ -12,10 +12,10 @@ static class Program
 
 	static void Main ()
 	{
-		// J1: a Java Point handed over as java.lang.Object comes back as its registered wrapper.
+		// A Java Point handed over as java.lang.Object comes back as its registered wrapper.
 		var point = NewJava (Geometry + "Point", "(FF)V", new JValue (1f), new JValue (2f));
 		var wrapped = Java.Lang.Object.GetObject<Java.Lang.Object> (point, JniHandleOwnership.TransferLocalRef)!;
-		Console.WriteLine ($"J1 {wrapped.GetType ().FullName}: {wrapped}");
+		Console.WriteLine ($"Wrapped as {wrapped.GetType ().FullName}: {wrapped}");
 		SdkValues.Print ();
 		Engine.Print ();
 		TrackedObjects.Print ();

@@ -1,4 +1,4 @@
-// J3–J8: the SDK's values and helpers through the binding; inputs the binding can't build are
+// The SDK's values and helpers through the binding; inputs the binding can't build are
 // made on the Java side with JNIEnv calls.
 using System;
 using System.Linq;
@@ -20,23 +20,23 @@ static class SdkValues
 		var poi = Program.New<PointWithUnit> (Geometry + "PointWithUnit", "(" + Fwu + Fwu + ")V", Program.Length (0.5f, "FRACTION"), Program.Length (0.5f, "FRACTION"));
 		var margins = Program.New<MarginsWithUnit> (Geometry + "MarginsWithUnit", "(" + Fwu + Fwu + Fwu + Fwu + ")V", Program.Length (8, "DIP"), Program.Length (16, "DIP"), Program.Length (8, "DIP"), Program.Length (16, "DIP"));
 		var frame = new NativeFrameOfReference (size, 2.75f, 90, poi, margins);
-		Console.WriteLine ($"J3 frame of reference: {frame.ViewSize}, {frame.PixelsPerDip} px/dip, {frame.Rotation}°, interest {frame.PointOfInterest}");
+		Console.WriteLine ($"Frame of reference: {frame.ViewSize}, {frame.PixelsPerDip} px/dip, {frame.Rotation}°, interest {frame.PointOfInterest}");
 
 		var rotation = new NativeImuDataRotationVectorAndroid (0.7071f, 0f, 0f, 0.7071f, 1_700_000_000_123L);
-		Console.WriteLine ($"J4 rotation vector (w, x, y, z) = ({rotation.GetW ()}, {rotation.GetX ()}, {rotation.GetY ()}, {rotation.GetZ ()}) at {rotation.TimestampNanos} ns; types {string.Join (", ", NativeInertialMeasurementType.Values ()!.Select (t => t!.ToString ()))}");
+		Console.WriteLine ($"Rotation vector (w, x, y, z) = ({rotation.GetW ()}, {rotation.GetX ()}, {rotation.GetY ()}, {rotation.GetZ ()}) at {rotation.TimestampNanos} ns; types {string.Join (", ", NativeInertialMeasurementType.Values ()!.Select (t => t!.ToString ()))}");
 
 		var ocr = NativeLicensedFeature.ValueOf ("OCR")!;
-		Console.WriteLine ($"J5 NativeLicensedFeature.ValueOf (\"OCR\") = {ocr}, number {Array.IndexOf (NativeLicensedFeature.Values ()!, ocr) + 1} of {NativeLicensedFeature.Values ()!.Length}");
+		Console.WriteLine ($"NativeLicensedFeature.ValueOf (\"OCR\") = {ocr}, number {Array.IndexOf (NativeLicensedFeature.Values ()!, ocr) + 1} of {NativeLicensedFeature.Values ()!.Length}");
 
 		var screen = Program.New<Size2> (Geometry + "Size2", "(FF)V", 640f, 480f);
 		var center = Size2UtilsKt.GetCenter (screen);
 		var rect = Program.Quad (Program.Point (0, 0), Program.Point (640, 0), Program.Point (640, 480), Program.Point (0, 480));
-		Console.WriteLine ($"J6 centre of {screen}: {center}");
-		Console.WriteLine ($"J6 turned 90° about it: {QuadrilateralUtilsKt.RotatedDegrees (rect, center, 90)}");
-		Console.WriteLine ($"J6 format of planes Y, U/2, V/2: {ImageBufferUtilsKt.GetFormat (YuvBuffer ())}");
+		Console.WriteLine ($"Centre of {screen}: {center}");
+		Console.WriteLine ($"Turned 90° about it: {QuadrilateralUtilsKt.RotatedDegrees (rect, center, 90)}");
+		Console.WriteLine ($"Format of planes Y, U/2, V/2: {ImageBufferUtilsKt.GetFormat (YuvBuffer ())}");
 
-		Console.WriteLine ($"J7 sounds: {new AssetSound ("beep.wav")}, {new ResourceSound (0x7f0e0001)}");
-		Console.WriteLine ($"J8 server endpoints: {string.Join (", ", NativeServerEndpoint.Values ().Select (e => e.ToString ()))}; error {NativeSdcSpecificContextError.ValueOf ("DISPOSED_CONTEXT")}");
+		Console.WriteLine ($"Sounds: {new AssetSound ("beep.wav")}, {new ResourceSound (0x7f0e0001)}");
+		Console.WriteLine ($"Server endpoints: {string.Join (", ", NativeServerEndpoint.Values ().Select (e => e.ToString ()))}; error {NativeSdcSpecificContextError.ValueOf ("DISPOSED_CONTEXT")}");
 	}
 
 	// A NativeImageBuffer with a full-size Y plane and half-size U and V planes.

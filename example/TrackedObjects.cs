@@ -1,4 +1,4 @@
-// J10: the SDK's overlay host (Java) asks an app's factory for its augmenter; the augmenter
+// The SDK's overlay host (Java) asks an app's factory for its augmenter; the augmenter
 // follows tracked codes, placing a view on each where the host maps the code's frame location.
 using System;
 using System.Collections.Generic;
@@ -54,14 +54,14 @@ static class TrackedObjects
 
 		follower.SetAugmentations (Codes ("code-1", "code-2"), null, null);
 		follower.CorrectViewPositions (transformation);
-		Console.WriteLine ($"J10 tracking {Active (follower)}; the overlay's host holds {Children (host)} views");
+		Console.WriteLine ($"Tracking {Active (follower)}; the overlay's host holds {Children (host)} views");
 		foreach (var (id, augmentation) in follower.Shown) {
 			var view = augmentation.ContainerView.Handle;
-			Console.WriteLine ($"J10 {id}: view at ({Get (view, "getX")}, {Get (view, "getY")}), anchor {augmentation.Anchor}");
+			Console.WriteLine ($"{id}: view at ({Get (view, "getX")}, {Get (view, "getY")}), anchor {augmentation.Anchor}");
 		}
 
 		follower.SetAugmentations (null, Codes ("code-1"), Codes ("code-2"));
-		Console.WriteLine ($"J10 code-2 gone: tracking {Active (follower)}; the host holds {Children (host)} view; {follower}");
+		Console.WriteLine ($"code-2 gone: tracking {Active (follower)}; the host holds {Children (host)} view; {follower}");
 	}
 
 	static string Active (TrackedObjectAugmenter augmenter) => string.Join (", ", augmenter.ActiveIdentifiers!.OrderBy (id => id));

@@ -1,4 +1,4 @@
-// J10 tracked-object augmentation and the rules it rests on, through the binding.
+// Tracked-object augmentation and the rules it rests on, through the binding.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,5 @@
-// J2, J5, J9 and J11 (the SDK's engine side) and the rules they rest on, through the binding.
+// The capture context, licence, type conversion and viewfinders (the SDK's engine side) and
+// the rules they rest on, through the binding.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;

@@ -1,4 +1,4 @@
-// J1 and the runtime rules the jobs rest on, through the binding.
+// Type registrations and the runtime rules the binding rests on, through the binding.
 using System;
 using Android.Runtime;
 using Com.Evsanix.Datacapture.Core.Internal.Module.Common.Date;

@@ -1,4 +1,5 @@
-// J3, J4, J6, J7, J8 and the licensed-feature enum, through the binding, then the rules they rest on.
+// Frame of reference, motion samples, geometry and image helpers, sounds, context errors and
+// server endpoints, and the licensed-feature enum, through the binding, then the rules they rest on.
 using System.Linq;
 using Android.Runtime;
 using Com.Evsanix.Datacapture.Core.Internal.Sdk.Capture;
