@@ -51,7 +51,7 @@ namespace ValriDex.Tests
 		static IEnumerable<string> Active (TrackedObjectAugmenter augmenter) => augmenter.ActiveIdentifiers!.OrderBy (id => id);
 
 		[Fact]
-		public void J10_AugmentsAddedUpdatedAndRemovedObjects ()
+		public void AugmentsAddedUpdatedAndRemovedObjects ()
 		{
 			var host = new Host ();
 			var augmenter = new Augmenter (host);

@@ -18,7 +18,7 @@ namespace ValriDex.Tests
 		static FloatWithUnit Dip (float value) => JavaSide.FloatWithUnit (value, "DIP");
 
 		[Fact]
-		public void J3_FrameOfReferenceReadsBackWhatItIsBuiltWith ()
+		public void FrameOfReferenceReadsBackWhatItIsBuiltWith ()
 		{
 			var size = JavaSide.New<SizeWithUnit> (JavaSide.Geometry + "SizeWithUnit", "(" + Fwu + Fwu + ")V",
 				new JValue (Dip (640)), new JValue (Dip (480)));
@@ -33,7 +33,7 @@ namespace ValriDex.Tests
 		}
 
 		[Fact]
-		public void J4_MotionSamplesReadBackAndTheirTypesAreConstants ()
+		public void MotionSamplesReadBackAndTheirTypesAreConstants ()
 		{
 			var rotation = new NativeImuDataRotationVectorAndroid (0.5f, 0.1f, 0.2f, 0.3f, 5_000_000_001L);
 			var sample = new NativeInertialMeasurementAndroid (0.01f, -0.02f, 9.81f, 5_000_000_002L);
@@ -46,7 +46,7 @@ namespace ValriDex.Tests
 		}
 
 		[Fact]
-		public void J6_GeometryAndImageHelpersComputeFromTheirInput ()
+		public void GeometryAndImageHelpersComputeFromTheirInput ()
 		{
 			Assert.Equal (JavaSide.Point (320, 240), Size2UtilsKt.GetCenter (JavaSide.Size2 (640, 480)));
 			Assert.Equal (JavaSide.Quad (0, 0, 3, 0, 3, 1.5f, 0, 1.5f), QuadrilateralUtilsKt.Scaled (JavaSide.Quad (0, 0, 2, 0, 2, 1, 0, 1), 1.5f));
@@ -56,7 +56,7 @@ namespace ValriDex.Tests
 		}
 
 		[Fact]
-		public void J7_SoundsCarryTheirAssetOrResourceAndAreJavaSounds ()
+		public void SoundsCarryTheirAssetOrResourceAndAreJavaSounds ()
 		{
 			var asset = new AssetSound ("beep.wav");
 			var resource = new ResourceSound (7);
@@ -70,7 +70,7 @@ namespace ValriDex.Tests
 		}
 
 		[Fact]
-		public void J8_ContextErrorsAndEndpointsAreTheirJavaConstants ()
+		public void ContextErrorsAndEndpointsAreTheirJavaConstants ()
 		{
 			Assert.Equal (new [] { "DISPOSED_CONTEXT", "CONFLICTING_REQUIREMENTS", "AUGMENTED_REALITY_DISABLED" },
 				new [] { NativeSdcSpecificContextError.DisposedContext, NativeSdcSpecificContextError.ConflictingRequirements,
